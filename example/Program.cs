@@ -8,8 +8,8 @@ namespace FtpPharma.Example {
         
         private static void Main() {
             foreach (PropertyInfo property in typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)) {
-                Bitmap image = property.GetValue(null) as Bitmap;
-                if (image != null) {
+                if (property.PropertyType == typeof(Bitmap)) {
+                    Bitmap image = (Bitmap)property.GetValue(null);
                     Console.WriteLine("{0}: {1} x {2}", property.Name, image.Width, image.Height);
                 }
             }
